@@ -1,0 +1,12 @@
+namespace GoogleMobileAds.Api
+{
+    public enum Gender
+    {
+        /// <summary>
+        /// Unknown is 0, the value of an unset Gender.
+        /// </summary>
+        Unknown,
+        Male,
+        Female
+    }
+}  // namespace GoogleMobileAds.Api
