@@ -51,8 +51,8 @@ static class Program
 				field.SetValue(current, Fill(field.FieldType, field.Name));
 			return Send("Start", false);
 		}
-		if(current == null){
-			Console.WriteLine("No component: add one first, or check the command");
+		if(current == null && new[] { "click", "enter", "gui", "on", "off" }.Contains(command)){
+			Console.WriteLine("No component yet: add one first");
 			return false;
 		}
 		if(command == "click" && arg != null){
