@@ -2,6 +2,7 @@
 // creates components with their inspector fields filled, and sends them Start, button clicks,
 // OnTriggerEnter and OnGUI, one command a line from standard input.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -109,7 +110,7 @@ static class Program
 		return method != null || !needed;
 	}
 
-	static System.Collections.Generic.IEnumerable<GameObject> Objects()
+	static IEnumerable<GameObject> Objects()
 	{
 		foreach(FieldInfo field in current.GetType().GetFields()){
 			object value = field.GetValue(current);

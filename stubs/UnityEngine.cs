@@ -62,11 +62,12 @@ namespace UnityEngine
 
 		public static void LoadLevel(string name)
 		{
-			if(!buildOrder.Contains(name)){
+			int index = buildOrder.IndexOf(name);
+			if(index < 0){
 				Console.WriteLine("Scene '" + name + "' is not in the build order");
 				return;
 			}
-			LoadLevel(buildOrder.IndexOf(name));
+			LoadLevel(index);
 		}
 
 		public static void LoadLevel(int index)
