@@ -50,7 +50,8 @@ static class Program
 			current = (MonoBehaviour)Activator.CreateInstance(type);
 			foreach(FieldInfo field in type.GetFields())
 				field.SetValue(current, Fill(field.FieldType, field.Name));
-			return Send("Start", false);
+			current.GetType().GetMethod("Start", Members)?.Invoke(current, null);
+			return true;
 		}
 		if(current == null && new[] { "click", "enter", "gui", "on", "off" }.Contains(command)){
 			Console.WriteLine("No component yet: add one first");
@@ -66,10 +67,10 @@ static class Program
 			return true;
 		}
 		if(command == "enter" && arg != null)
-			return Send("OnTriggerEnter", true, new Collider { gameObject = new GameObject(arg) });
+			return Send("OnTriggerEnter", new Collider { gameObject = new GameObject(arg) });
 		if(command == "gui"){
 			GUILayout.clicked = arg;
-			bool sent = Send("OnGUI", true);
+			bool sent = Send("OnGUI");
 			GUILayout.clicked = null;
 			return sent;
 		}
@@ -101,13 +102,15 @@ static class Program
 		return items;
 	}
 
-	static bool Send(string message, bool needed, params object[] args)
+	static bool Send(string message, params object[] args)
 	{
 		MethodInfo method = current.GetType().GetMethod(message, Members);
-		if(method == null && needed)
+		if(method == null){
 			Console.WriteLine(current.GetType().Name + " has no " + message);
-		method?.Invoke(current, args);
-		return method != null || !needed;
+			return false;
+		}
+		method.Invoke(current, args);
+		return true;
 	}
 
 	static IEnumerable<GameObject> Objects()
