@@ -16,10 +16,8 @@ public class levelFinishC : MonoBehaviour {
 	
 	void OnTriggerEnter(Collider temas)
 	{
-		// This runs on any collider entering, not only the player's. Any object that reaches the
-		// goal stops the countdown even though nothing is unlocked.
-		countdown.SetActive(false);
 		if(temas.gameObject.name == "player"){
+			countdown.SetActive(false);
 			Debug.Log("????");
 			// Progress is keyed by the loaded scene name. A scene whose name is not c_1 to c_15
 			// shows no win menu and unlocks nothing.

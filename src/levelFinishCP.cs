@@ -16,9 +16,8 @@ public class levelFinishCP : MonoBehaviour {
 
 	void OnTriggerEnter(Collider temas)
 	{
-		// The countdown is hidden before the name check, so any object touching the goal stops it.
-		countdown.SetActive(false);
 		if(temas.gameObject.name == "player"){
+			countdown.SetActive(false);
 			Debug.Log("????");
 			// Only the exact scene names cp_1 to cp_15 are handled. Any other scene name leaves
 			// the win menu hidden and records no progress.

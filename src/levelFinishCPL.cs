@@ -16,12 +16,10 @@ public class levelFinishCPL : MonoBehaviour {
 	
 	void OnTriggerEnter(Collider temas)
 	{
-		// This happens before the player check, so any collider entering the trigger disables the
-		// countdown.
-		countdown.SetActive(false);
 		// The match is on the exact GameObject name "player". Renaming the player object or its
 		// instances stops all unlocking.
 		if(temas.gameObject.name == "player"){
+			countdown.SetActive(false);
 			Debug.Log("????");
 			if(Application.loadedLevelName == "cpl_1"){
 				PlayerPrefs.SetInt("cpl_2",1);

@@ -16,14 +16,12 @@ public class levelfinishP : MonoBehaviour {
 
 	void OnTriggerEnter(Collider temas){
 
-		// Runs for any collider that enters, so the countdown is hidden even when the entering
-		// object is not the player.
-		countdown.SetActive(false);
 
 
 		// The match is on the exact object name, so renaming the player object stops levels from
 		// finishing.
 		if(temas.gameObject.name=="player"){
+			countdown.SetActive(false);
 			Debug.Log ("????");
 
 			// Only one scene name can match, so exactly one key is written; for example, p_15

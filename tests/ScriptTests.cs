@@ -113,12 +113,13 @@ public class ScriptTests : IDisposable
 		Application.LoadLevel(pack + "_9");
 
 		Send(finish, "OnTriggerEnter", new Collider { gameObject = new GameObject("rock") });
-		Assert.False(finish.countdown.activeSelf);
+		Assert.True(finish.countdown.activeSelf);
 		Assert.False(finish.WinMenu.activeSelf);
 		Assert.True(finish.playerHide.activeSelf);
 		Assert.Equal(0, PlayerPrefs.GetInt(pack + "_10"));
 
 		Send(finish, "OnTriggerEnter", new Collider { gameObject = new GameObject("player") });
+		Assert.False(finish.countdown.activeSelf);
 		Assert.Equal(1, PlayerPrefs.GetInt(pack + "_10"));
 		Assert.True(finish.WinMenu.activeSelf);
 		Assert.False(finish.playerHide.activeSelf);
