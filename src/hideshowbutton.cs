@@ -27,7 +27,7 @@ public class hideshowbutton : MonoBehaviour {
 	void OnGUI () {
 
 		foreach(GameObject o in objects) {
-			bool newValue = GUILayout.Toggle(o.activeSelf, o.name, new GUILayoutOption[0]);
+			bool newValue = GUILayout.Toggle(o.activeSelf, o.name);
 			if(newValue != o.activeSelf) {
 				o.SetActive(newValue);
 			}

@@ -94,10 +94,6 @@ namespace UnityEngine
 		}
 	}
 
-	public class GUILayoutOption
-	{
-	}
-
 	public static class GUILayout
 	{
 		/// <summary>
@@ -105,7 +101,7 @@ namespace UnityEngine
 		/// </summary>
 		public static string clicked;
 
-		public static bool Toggle(bool value, string text, params GUILayoutOption[] options)
+		public static bool Toggle(bool value, string text)
 		{
 			return text == clicked ? !value : value;
 		}
