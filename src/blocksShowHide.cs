@@ -17,8 +17,8 @@ public class blocksShowHide : MonoBehaviour {
 	/// Fires only if this object has a trigger collider and one side has a Rigidbody. Matching is
 	/// by exact, case-sensitive object name, and repeat entries just set the same states again.
 	/// </summary>
-	void OnTriggerEnter(Collider block){
-		if(block.gameObject.name=="player"){
+	void OnTriggerEnter(Collider other){
+		if(other.gameObject.name=="player"){
 			firstBLOCK.SetActive(false);
 			secondBlock.SetActive(true);
 		}
